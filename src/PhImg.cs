@@ -36,7 +36,7 @@ namespace PhoneImg
         double leaveDay = 0.0;
         string userType = "";
         string runType = "";
-        string address =  "http://203.0.113.10:6898/work.asmx";
+        string address = System.Configuration.ConfigurationManager.AppSettings["WorkSoapAddress"];
 
         string randName = "";
         string testPath = "";
