@@ -5,10 +5,8 @@ using Xunit;
 
 namespace PhoneImg.Tests
 {
-    public class CommandTests
+    public class CommandTests : PictureFolders
     {
-        private readonly string input = Pictures.NewFolder();
-        private readonly string output = Pictures.NewFolder();
 
         [Fact]
         public void ProduceImgResizesToTheWidth()

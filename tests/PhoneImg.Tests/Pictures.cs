@@ -6,17 +6,32 @@ using System.IO;
 namespace PhoneImg.Tests
 {
     /// <summary>
-    /// 测试用图片与临时文件夹
+    /// 每个测试的图片文件夹与生成文件夹，测试后删除
     /// </summary>
-    internal static class Pictures
+    public abstract class PictureFolders : IDisposable
     {
-        internal static string NewFolder()
+        protected readonly string input = NewFolder();
+        protected readonly string output = NewFolder();
+
+        private static string NewFolder()
         {
             string folder = Path.Combine(Path.GetTempPath(), "phimg" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             return folder;
         }
 
+        public void Dispose()
+        {
+            Directory.Delete(input, true);
+            Directory.Delete(output, true);
+        }
+    }
+
+    /// <summary>
+    /// 测试用图片
+    /// </summary>
+    internal static class Pictures
+    {
         /// <summary>
         /// 上半部分为top颜色、下半部分为bottom颜色的图片
         /// </summary>

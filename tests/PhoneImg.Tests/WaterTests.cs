@@ -6,10 +6,8 @@ using Xunit;
 
 namespace PhoneImg.Tests
 {
-    public class WaterTests
+    public class WaterTests : PictureFolders
     {
-        private readonly string input = Pictures.NewFolder();
-        private readonly string output = Pictures.NewFolder();
         private readonly string mark;
 
         public WaterTests()
