@@ -20,7 +20,7 @@ namespace PhoneImg.Tests
             return folder;
         }
 
-        public void Dispose()
+        public virtual void Dispose()
         {
             Directory.Delete(input, true);
             Directory.Delete(output, true);
