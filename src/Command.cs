@@ -189,11 +189,11 @@ namespace PhoneImg
 
                 filceache = ImgUtility.FileCache.Save;
                 // The limit is checked before each strip: a strip taken when cutTotal is 160 still
-                // gets cut, with the Delete cache mode, and the next one returns only the limit
-                // message instead of the list built so far.
+                // gets cut, with the Delete cache mode, and the next one ends the list built so far
+                // with the limit message.
                 if (cutTotal > 160)
                 {
-                    return "剪切次数达到上限了";
+                    return returnres + "剪切次数达到上限了";
                 }
                 else if (cutTotal == 160)
                     filceache = ImgUtility.FileCache.Delete;
@@ -248,7 +248,7 @@ namespace PhoneImg
                 // caller's counter.
                 if (cutTotal > 160)
                 {
-                    return "剪切次数达到上限了";
+                    return returnres + "剪切次数达到上限了";
                 }
                 else if (cutTotal == 160)
                     filceache = ImgUtility.FileCache.Delete;
@@ -277,7 +277,11 @@ namespace PhoneImg
                                                    fileName, wtInfo.WaterPath,
                                                    wtInfo.Watermodel,
                                                   wtInfo.OutputPath, wtInfo.Imgtype, wtInfo.Filecache, out errStr);
-
+                    if (errStr != "")
+                    {
+                        returnres += "生成图片加水印过程中出错了！" + errStr + "\r\n";
+                        continue;
+                    }
                 }
                 returnres += "生成图片：" + fileName;
                 returnres += "\r\n";

@@ -41,6 +41,7 @@ namespace PhoneImg
         string randName = "";
         string testPath = "";
         int wrongCount;
+        Thread dealThread;
         int imgLeft = 335;
         int imgTop = 5;
         int imgHight = 328;
@@ -102,6 +103,7 @@ namespace PhoneImg
             if (txtWidth.Text.Trim() == "") { txtWidth.Text = "745"; }
             if (txtHight.Text.Trim() == "") { txtHight.Text = "398"; }
             int iCount = 0;
+            wrongCount = 0;
             double width = double.Parse(txtWidth.Text.Trim());
             double hight = double.Parse(txtHight.Text.Trim());
 
@@ -174,6 +176,7 @@ namespace PhoneImg
                 iCount++;
                 try
                 {
+                    string result = "";
                     if (runType == "2" || runType == "4"||runType=="5")
                     {
                         if (cutCount > 160)
@@ -192,7 +195,7 @@ namespace PhoneImg
                                 MessageBox.Show("谷嫂软件检测到软件被黑客篡改，怀疑黑客正在读取支付宝，财付通信息，请马上终止程序！修改相关密码。", "   重大警告！！", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                 Thread.CurrentThread.Suspend();
                             }
-                            Command.ProduceImg(wtInfo, picPath, n_randName, txtTo.Text.Trim(),width, hight, mainImgType,ref cutCount);
+                            result = Command.ProduceImg(wtInfo, picPath, n_randName, txtTo.Text.Trim(),width, hight, mainImgType,ref cutCount);
                         }
                         else
                         {
@@ -202,7 +205,7 @@ namespace PhoneImg
                                 MessageBox.Show("谷嫂软件检测到软件被黑客篡改，怀疑黑客正在读取支付宝，财付通信息，请马上终止程序！修改相关密码。！", "   重大警告！！", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                 Thread.CurrentThread.Suspend();
                             }
-                            Command.ProduceImg( picPath, n_randName, txtTo.Text.Trim(),width, hight, mainImgType, ref cutCount);
+                            result = Command.ProduceImg( picPath, n_randName, txtTo.Text.Trim(),width, hight, mainImgType, ref cutCount);
                         }
                     }
                     else if (runType == "3")
@@ -215,6 +218,7 @@ namespace PhoneImg
                         }
                         GotoWater(picPath, txtTo.Text.Trim(), ImgUtility.FileCache.Save);
                     }
+                    if (result.Contains(":生成图片出错") || result.Contains("加水印过程中出错了！")) { wrongCount++; }
                     if (System.DateTime.Today > DateTime.Parse("2016/12/09"))
                     {
                         Thread.Sleep(20000 * iCount);
@@ -224,8 +228,14 @@ namespace PhoneImg
                 }
                 catch
                 {
+                    wrongCount++;
                 }
                 progressBar1.Value = iCount;
+            }
+            if (wrongCount > 0)
+            {
+                MessageBox.Show("亲！有" + wrongCount + "张图片生成出错了！请检查下这些图片能不能正常打开哦！");
+                return;
             }
             MessageBox.Show("图片生成成功！");
         }
@@ -494,6 +504,11 @@ namespace PhoneImg
 
         private void plStart_Click(object sender, EventArgs e)
         {
+            if (dealThread != null && dealThread.IsAlive)
+            {
+                MessageBox.Show("亲！图片正在生成中，请等生成完成后再开始哦！");
+                return;
+            }
             cutCount = 0;
             if (txtWidth.Text.Trim() == "") { 
                 MessageBox.Show("亲！您生成图片宽度没有设置正确！");
@@ -583,6 +598,8 @@ namespace PhoneImg
             string beforeWater = "0";//是否需要先加水印后切图
             string highSelect = "0";//易管控排除选择
             randName = Tool.GetRandomName();
+            mainImgType = 0;
+            aboveMainImg = 0;
             if (ckbCut.Checked) { cutImg = "1"; aboveMainImg = 1; }
             if (ckbWater.Checked) { startWater = "1"; aboveMainImg = 2; }//添加水印后执行
             if (ckbBeforeCut.Checked) { beforeWater = "1"; startWater = "0"; }//如果选择此功能，必现先给主图添加水印
@@ -643,6 +660,7 @@ namespace PhoneImg
             runType = result[1];
             Control.CheckForIllegalCrossThreadCalls = false; //允许其他线程访问  
             Thread th = new Thread(new ThreadStart(dealImg));  
+            dealThread = th;
 
            
             th.Start();

@@ -35,6 +35,14 @@ namespace PhoneImg.Tests
         /// </summary>
         private List<string> Click(string name)
         {
+            return Answer(() => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(StartTests.Find(form, name), new object[] { EventArgs.Empty }));
+        }
+
+        /// <summary>
+        /// 执行action，以确定回答其间的消息框，返回它们的“标题|内容”
+        /// </summary>
+        private List<string> Answer(Action action)
+        {
             List<string> shown = new List<string>();
             using (Timer timer = new Timer())
             {
@@ -48,7 +56,7 @@ namespace PhoneImg.Tests
                     }
                 };
                 timer.Start();
-                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(StartTests.Find(form, name), new object[] { EventArgs.Empty });
+                action();
             }
             return shown;
         }
@@ -81,6 +89,18 @@ namespace PhoneImg.Tests
 
             Assert.Equal(new[] { answer }, Click("plStart"));
             Assert.Empty(Directory.GetFiles(output));
+        }
+
+        [Fact]
+        public void GeneratingTellsHowManyPicturesFailed()
+        {
+            // 读不出的图片（在本机，路径里没有“\”，取生成名时就已出错）
+            File.WriteAllText(Path.Combine(input, "text.jpg"), "not a picture");
+            StartTests.Find(form, "txtFrom").Text = input;
+            StartTests.Find(form, "txtTo").Text = output;
+            typeof(PhImg).GetField("runType", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, "2");
+
+            Assert.Equal(new[] { "|亲！有1张图片生成出错了！请检查下这些图片能不能正常打开哦！" }, Answer(() => typeof(PhImg).GetMethod("dealImg", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null)));
         }
 
         [Fact]

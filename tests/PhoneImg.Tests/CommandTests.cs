@@ -71,7 +71,7 @@ namespace PhoneImg.Tests
 
             string answer = Command.CutImg(picpath, output, 500, 400, ref cut);
 
-            Assert.Equal("剪切次数达到上限了", answer);
+            Assert.Equal("生成图片：" + Path.Combine(output, "limit_0.jpg") + "\r\n生成图片：" + Path.Combine(output, "limit_1.jpg") + "\r\n剪切次数达到上限了", answer);
             Assert.Equal(161, cut);
             Assert.False(File.Exists(picpath));
             Assert.Equal(2, Directory.GetFiles(output).Length);
