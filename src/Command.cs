@@ -66,7 +66,7 @@ namespace PhoneImg
             ImgUtility.ImageType imgtype = ImgUtility.ImageType.JPEG;
             // Any of the three Gif product types gives GIF output and every other value gives
             // JPEG; mainImg also goes on to ReduteImg.
-            if (mainImg == (int)ProdcutType.Gif || mainImg == (int)ProdcutType.Gif_Front || mainImg == (int)ProdcutType.Gif_Back)
+            if (mainImg == (int)ProductType.Gif || mainImg == (int)ProductType.Gif_Front || mainImg == (int)ProductType.Gif_Back)
                 imgtype = ImgUtility.ImageType.GIF;
             else
                 imgtype = ImgUtility.ImageType.JPEG;

@@ -166,7 +166,7 @@ namespace PhoneImg
         }
 
         /// <summary>
-        /// 加水印，mainImg为ProdcutType的Gif类型时生成GIF
+        /// 加水印，mainImg为ProductType的Gif类型时生成GIF
         /// </summary>
         /// <param name="img">要加水印的图片，为空时读取picPath</param>
         /// <param name="horizontal">水平偏移像素</param>
@@ -179,7 +179,7 @@ namespace PhoneImg
         public static string makewatermark(Image img, int horizontal, int vertical, int transparency, string picPath, string waterPath, WaterType model, string outputPath, ImageType type, FileCache cache, int mainImg, out string errStr)
         {
             errStr = "";
-            if (mainImg == (int)ProdcutType.Gif || mainImg == (int)ProdcutType.Gif_Front || mainImg == (int)ProdcutType.Gif_Back)
+            if (mainImg == (int)ProductType.Gif || mainImg == (int)ProductType.Gif_Front || mainImg == (int)ProductType.Gif_Back)
             {
                 type = ImageType.GIF;
             }

@@ -54,7 +54,7 @@ namespace PhoneImg.Tests
             string picpath = Pictures.Make(Path.Combine(input, "photo.jpg"), 400, 200, Color.White, Color.White, ImageFormat.Jpeg);
             int cut = 0;
 
-            Assert.Equal(picpath + ":生成手机图片成功", Command.ProduceImg(NewWaterInfo(false), picpath, "/photo1", output, 200, 1000, (int)ProdcutType.Gif_Back, ref cut));
+            Assert.Equal(picpath + ":生成手机图片成功", Command.ProduceImg(NewWaterInfo(false), picpath, "/photo1", output, 200, 1000, (int)ProductType.Gif_Back, ref cut));
 
             string marked = Assert.Single(Directory.GetFiles(output));
             Assert.Equal(Path.Combine(output, "photo1_sy.gif"), marked);

@@ -3,7 +3,7 @@ namespace PhoneImg
     /// <summary>
     /// 产品类型：PhImg.plStart_Click 组成的 aboveMainImg * 10 + 主图转码选择
     /// </summary>
-    public enum ProdcutType
+    public enum ProductType
     {
         /// <summary>
         /// 排除率一般（生成GIF）
