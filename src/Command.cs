@@ -1,7 +1,7 @@
 /*
  * Resizes a source picture, optionally watermarks it, and cuts tall results into horizontal
  * strips; it also builds and checks a machine code taken from CPU and network adapter data. Each
- * ProduceImg overload resizes through ImgUtility.ReduteImg and, when the result is over the
+ * ProduceImg overload resizes through ImgUtility.ReduceImg and, when the result is over the
  * maximum, hands the saved path to a CutImg overload. The caller's cutTotal is passed by ref
  * through every call, so the strip count carries over from image to image against a shared limit
  * of 160. The watermark overloads use WaterInfo.IsBeforeCut to choose whether the whole image is
@@ -35,7 +35,7 @@ namespace PhoneImg
             bool isAboveMax;
             // An empty path means the resize failed; isAboveMax reports that the resized picture
             // exceeds the maximum and must be cut into strips.
-            string dpath = ImgUtility.ReduteImg(picpath, newName, ImgUtility.ResizeType.X, spath, ImgUtility.ImageType.JPEG, mwidth, mheight, ImgUtility.FileCache.Save, out oldFile, out isAboveMax);
+            string dpath = ImgUtility.ReduceImg(picpath, newName, ImgUtility.ResizeType.X, spath, ImgUtility.ImageType.JPEG, mwidth, mheight, ImgUtility.FileCache.Save, out oldFile, out isAboveMax);
             if (dpath == "")
             {
                 return picpath + ":生成图片出错";
@@ -65,12 +65,12 @@ namespace PhoneImg
             bool isAboveMax;
             ImgUtility.ImageType imgtype = ImgUtility.ImageType.JPEG;
             // Any of the three Gif product types gives GIF output and every other value gives
-            // JPEG; mainImg also goes on to ReduteImg.
+            // JPEG; mainImg also goes on to ReduceImg.
             if (mainImg == (int)ProductType.Gif || mainImg == (int)ProductType.Gif_Front || mainImg == (int)ProductType.Gif_Back)
                 imgtype = ImgUtility.ImageType.GIF;
             else
                 imgtype = ImgUtility.ImageType.JPEG;
-            string dpath = ImgUtility.ReduteImg(picpath, newName, ImgUtility.ResizeType.X, spath, imgtype, mwidth, mheight, ImgUtility.FileCache.Save, mainImg, out oldFile, out isAboveMax);
+            string dpath = ImgUtility.ReduceImg(picpath, newName, ImgUtility.ResizeType.X, spath, imgtype, mwidth, mheight, ImgUtility.FileCache.Save, mainImg, out oldFile, out isAboveMax);
             if (dpath == "")
             {
                 return picpath + ":生成图片出错";
@@ -111,7 +111,7 @@ namespace PhoneImg
             string oldFile;
             bool isAboveMax;
             // The resize here always requests JPEG; mainImg only reaches the watermark call.
-            string dpath = ImgUtility.ReduteImg(picpath, newName, ImgUtility.ResizeType.X, spath, ImgUtility.ImageType.JPEG, mwidth, mheight, ImgUtility.FileCache.Save, out oldFile, out isAboveMax);
+            string dpath = ImgUtility.ReduceImg(picpath, newName, ImgUtility.ResizeType.X, spath, ImgUtility.ImageType.JPEG, mwidth, mheight, ImgUtility.FileCache.Save, out oldFile, out isAboveMax);
             if (dpath == "")
             {
                 return picpath + ":生成图片出错";

@@ -64,9 +64,9 @@ namespace PhoneImg
         /// <param name="newName">是处理后的名称</param>
         /// <param name="spath">是处理后的图片路径</param>
         /// <returns>生成图片的路径，出错时为空</returns>
-        public static string ReduteImg(string picpath, string newName, ResizeType type, string spath, ImageType imgType, double? mwidth, double? mheight, FileCache cache, out string oldFile, out bool isAboveMax)
+        public static string ReduceImg(string picpath, string newName, ResizeType type, string spath, ImageType imgType, double? mwidth, double? mheight, FileCache cache, out string oldFile, out bool isAboveMax)
         {
-            return ReduteImg(picpath, newName, type, spath, imgType, mwidth, mheight, cache, 0, out oldFile, out isAboveMax);
+            return ReduceImg(picpath, newName, type, spath, imgType, mwidth, mheight, cache, 0, out oldFile, out isAboveMax);
         }
 
         /// <summary>
@@ -77,7 +77,7 @@ namespace PhoneImg
         /// <param name="spath">是处理后的图片路径</param>
         /// <param name="isAboveMax">缩放后高度是否超过mheight</param>
         /// <returns>生成图片的路径，出错时为空</returns>
-        public static string ReduteImg(string picpath, string newName, ResizeType type, string spath, ImageType imgType, double? mwidth, double? mheight, FileCache cache, int mainImg, out string oldFile, out bool isAboveMax)
+        public static string ReduceImg(string picpath, string newName, ResizeType type, string spath, ImageType imgType, double? mwidth, double? mheight, FileCache cache, int mainImg, out string oldFile, out bool isAboveMax)
         {
             oldFile = picpath;
             isAboveMax = false;
