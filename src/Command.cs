@@ -118,7 +118,7 @@ namespace PhoneImg
             }
             else
             {
-                string errStr; ;
+                string errStr;
                 if (isAboveMax)
                 {
                     // With both flags set, dpath is replaced by the watermarked file, so every
@@ -185,9 +185,7 @@ namespace PhoneImg
             for (int j = 0; j <= i; j++)
             {
                 int newHeight = hight;
-                ImgUtility.FileCache filceache = ImgUtility.FileCache.Save;
-
-                filceache = ImgUtility.FileCache.Save;
+                ImgUtility.FileCache fileCache = ImgUtility.FileCache.Save;
                 // The limit is checked before each strip: a strip taken when cutTotal is 160 still
                 // gets cut, with the Delete cache mode, and the next one ends the list built so far
                 // with the limit message.
@@ -196,7 +194,7 @@ namespace PhoneImg
                     return returnres + "剪切次数达到上限了";
                 }
                 else if (cutTotal == 160)
-                    filceache = ImgUtility.FileCache.Delete;
+                    fileCache = ImgUtility.FileCache.Delete;
                 cutTotal++;
                 // The last strip takes the remainder height, or a full height when there is none,
                 // and always uses Delete.
@@ -206,12 +204,12 @@ namespace PhoneImg
                         newHeight = hight;
                     else
                         newHeight = h;
-                    filceache = ImgUtility.FileCache.Delete;
+                    fileCache = ImgUtility.FileCache.Delete;
                 }
 
                 // Every strip starts at x 0 and at y j * hight, so strips stack down the image
                 // with no overlap.
-                returnres += "生成图片：" + ImgUtility.CutImg(picpath, path, 0, j * hight, width, newHeight, filceache, j, out tempStr); //新图片路径
+                returnres += "生成图片：" + ImgUtility.CutImg(picpath, path, 0, j * hight, width, newHeight, fileCache, j, out tempStr); //新图片路径
                 returnres += "\r\n";
             }
             return returnres;
@@ -241,9 +239,7 @@ namespace PhoneImg
             for (int j = 0; j <= i; j++)
             {
                 int newHeight = hight;
-                ImgUtility.FileCache filceache = ImgUtility.FileCache.Save;
-
-                filceache = ImgUtility.FileCache.Save;
+                ImgUtility.FileCache fileCache = ImgUtility.FileCache.Save;
                 // Same limit as the plain CutImg: 160 is reached across all images that share the
                 // caller's counter.
                 if (cutTotal > 160)
@@ -251,7 +247,7 @@ namespace PhoneImg
                     return returnres + "剪切次数达到上限了";
                 }
                 else if (cutTotal == 160)
-                    filceache = ImgUtility.FileCache.Delete;
+                    fileCache = ImgUtility.FileCache.Delete;
                 cutTotal++;
 
                 if (j == i)
@@ -260,10 +256,10 @@ namespace PhoneImg
                         newHeight = hight;
                     else
                         newHeight = h;
-                    filceache = ImgUtility.FileCache.Delete;
+                    fileCache = ImgUtility.FileCache.Delete;
                 }
                 // Strip rectangle and cache mode follow the same rules as the plain CutImg above.
-                string fileName = ImgUtility.CutImg(picpath, path, 0, j * hight, width, newHeight,filceache,j, out tempStr);
+                string fileName = ImgUtility.CutImg(picpath, path, 0, j * hight, width, newHeight,fileCache,j, out tempStr);
 
                 // Each strip is marked only when the mark was not already put on the whole image
                 // before cutting.
