@@ -78,7 +78,7 @@ namespace PhoneImg.Tests
         }
 
         [Theory]
-        [InlineData(12, ".gif")]
+        [InlineData((int)ProductType.Gif_Front, ".gif")]
         [InlineData(13, ".jpg")]
         public void ProduceImgWritesGifForTheGifProducts(int mainImg, string extension)
         {
